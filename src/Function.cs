@@ -24,7 +24,7 @@ namespace dotnetcore31
             // Writes to the invocation's log through the context logger.
             context.Logger.Log("Running .NET Core 3.1 Lambda");
             // Each invocation returns a newly created instance, whatever the input.
-            return new a();
+            return new Result();
         }
     }
 }

@@ -1,7 +1,7 @@
 namespace dotnetcore31
 {
     // The result object that each invocation returns.
-    public class a
+    public class Result
     {
     }
 }
